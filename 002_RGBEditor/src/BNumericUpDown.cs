@@ -1,0 +1,32 @@
+using System;
+using System.Windows.Forms;
+using System.ComponentModel;
+
+namespace RGB_Editor {
+	public class BNumericUpDown : NumericUpDown {
+
+		private bool _bindingUpdate = false;
+
+		[Bindable(true)]
+		public int IntValue {
+			get { return (int)this.Value; }
+			set {
+				if (!_bindingUpdate) this.Value = value;
+			}
+		}
+
+		protected override void OnTextChanged(EventArgs e) {
+			if (this.Value > (int)this.Maximum) this.Value = (int)this.Maximum;
+			base.OnTextChanged (e);
+			this.UserEdit = true;
+			this.UpdateEditText();
+		}
+		protected override void OnValueChanged(EventArgs e) {
+			base.OnTextChanged (e);
+			 _bindingUpdate = true;
+			this.DataBindings["IntValue"].WriteValue();
+			_bindingUpdate = false;
+		}
+
+	}
+}
