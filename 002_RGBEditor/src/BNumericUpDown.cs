@@ -24,7 +24,7 @@ namespace RGB_Editor {
 		protected override void OnValueChanged(EventArgs e) {
 			base.OnTextChanged (e);
 			 _bindingUpdate = true;
-			this.DataBindings["IntValue"].WriteValue();
+			this.DataBindings["IntValue"]?.WriteValue();
 			_bindingUpdate = false;
 		}
 

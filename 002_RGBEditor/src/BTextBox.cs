@@ -36,7 +36,7 @@ namespace RGB_Editor {
 			base.OnTextChanged(e);
 			if (this.Value > 255) this.Value = 255;
 			_bindingUpdate = true;
-			this.DataBindings["Value"].WriteValue();
+			this.DataBindings["Value"]?.WriteValue();
 			_bindingUpdate = false;
 		}
 	

@@ -1,0 +1,65 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using RGB_Editor;
+using RGB_Editor.Properties;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Drives the program's windows as a user would: opens them, reaches their controls and answers their dialogs.</summary>
+static class Ui {
+
+	/// <summary>Starts from the default settings and opens the main window as App.Main does.</summary>
+	public static RGBEditorWindow Start(bool reset = true) {
+		if (reset) {
+			Settings.Default.Reset();
+			App.Palette.Clear();
+		}
+		App.RGBEditor = new RGBEditorWindow();
+		App.RGBEditor.Show();
+		Application.DoEvents();
+		return App.RGBEditor;
+	}
+
+	public static T Get<T>(object owner, string name) {
+		return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+	}
+
+	/// <summary>Runs the answer on the next modal form as soon as it is shown.</summary>
+	public static void Answer(Action<Form> answer) {
+		EventHandler idle = null;
+		idle = (sender, e) => {
+			var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+			if (form == null) return;
+			Application.Idle -= idle;
+			answer(form);
+		};
+		Application.Idle += idle;
+	}
+
+	public static T Find<T>(Control parent, Func<T, bool> match = null) where T : Control {
+		foreach (Control child in parent.Controls) {
+			var found = child as T;
+			if (found != null && (match == null || match(found))) return found;
+			found = Find(child, match);
+			if (found != null) return found;
+		}
+		return null;
+	}
+
+	public static void Click(Form form, string text) {
+		Find<Button>(form, b => b.Text.Replace("&", "") == text).PerformClick();
+	}
+
+	public static void Type(TextBox box, string keys) {
+		box.Focus();
+		foreach (var key in keys) {
+			var press = new KeyPressEventArgs(key);
+			typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { press });
+			if (!press.Handled) box.SelectedText = key.ToString();
+		}
+		Application.DoEvents();
+	}
+}
