@@ -11,12 +11,15 @@ using Xunit;
 /// <summary>Drives the program's windows as a user would: opens them, reaches their controls and answers their dialogs.</summary>
 static class Ui {
 
-	/// <summary>Starts from the default settings and opens the main window as App.Main does.</summary>
+	/// <summary>Opens the main window as App.Main does, from the default settings unless told otherwise; windows of
+	/// earlier starts no longer follow the settings, as in a new process.</summary>
 	public static RGBEditorWindow Start(bool reset = true) {
 		if (reset) {
 			Settings.Default.Reset();
 			App.Palette.Clear();
 		}
+		foreach (var color in new[] { "Red", "Green", "Blue" })
+			typeof(Settings).GetField("Color" + color + "Changed", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Settings.Default, null);
 		App.RGBEditor = new RGBEditorWindow();
 		App.RGBEditor.Show();
 		Application.DoEvents();
@@ -27,8 +30,11 @@ static class Ui {
 		return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
 	}
 
+	static EventHandler pending;
+
 	/// <summary>Runs the answer on the next modal form as soon as it is shown.</summary>
 	public static void Answer(Action<Form> answer) {
+		Application.Idle -= pending;
 		EventHandler idle = null;
 		idle = (sender, e) => {
 			var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
@@ -36,7 +42,7 @@ static class Ui {
 			Application.Idle -= idle;
 			answer(form);
 		};
-		Application.Idle += idle;
+		Application.Idle += pending = idle;
 	}
 
 	public static T Find<T>(Control parent, Func<T, bool> match = null) where T : Control {
@@ -53,13 +59,21 @@ static class Ui {
 		Find<Button>(form, b => b.Text.Replace("&", "") == text).PerformClick();
 	}
 
+	/// <summary>Types the keys over the box's whole text; the box's own key handling may refuse some.</summary>
 	public static void Type(TextBox box, string keys) {
 		box.Focus();
+		box.SelectAll();
 		foreach (var key in keys) {
 			var press = new KeyPressEventArgs(key);
-			typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { press });
+			Invoke(box, "OnKeyPress", press);
 			if (!press.Handled) box.SelectedText = key.ToString();
 		}
+		Application.DoEvents();
+	}
+
+	/// <summary>Calls a protected method, as a mouse click or key press does through the On... and Process... methods.</summary>
+	public static void Invoke(object target, string method, params object[] args) {
+		target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
 		Application.DoEvents();
 	}
 }

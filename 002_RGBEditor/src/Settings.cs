@@ -12,6 +12,12 @@ namespace RGB_Editor.Properties {
         public Settings() {
         }
 
+        public override void Save() {
+            foreach (System.Configuration.SettingsPropertyValue value in this.PropertyValues)
+                value.PropertyValue = value.PropertyValue;
+            base.Save();
+        }
+
         [System.Configuration.UserScopedSetting]
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Configuration.DefaultSettingValue("0x00")]
@@ -41,24 +47,30 @@ namespace RGB_Editor.Properties {
         [System.Configuration.DefaultSettingValue("127")]
         public int ColorRed {
             get { return ((int)(this["ColorRed"])); }
-            set { this["ColorRed"] = value; }
+            set { this["ColorRed"] = value; if (ColorRedChanged != null) ColorRedChanged(this, System.EventArgs.Empty); }
         }
+
+        public event System.EventHandler ColorRedChanged;
 
         [System.Configuration.UserScopedSetting]
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Configuration.DefaultSettingValue("127")]
         public int ColorGreen {
             get { return ((int)(this["ColorGreen"])); }
-            set { this["ColorGreen"] = value; }
+            set { this["ColorGreen"] = value; if (ColorGreenChanged != null) ColorGreenChanged(this, System.EventArgs.Empty); }
         }
+
+        public event System.EventHandler ColorGreenChanged;
 
         [System.Configuration.UserScopedSetting]
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Configuration.DefaultSettingValue("127")]
         public int ColorBlue {
             get { return ((int)(this["ColorBlue"])); }
-            set { this["ColorBlue"] = value; }
+            set { this["ColorBlue"] = value; if (ColorBlueChanged != null) ColorBlueChanged(this, System.EventArgs.Empty); }
         }
+
+        public event System.EventHandler ColorBlueChanged;
 
         [System.Configuration.UserScopedSetting]
         [System.Diagnostics.DebuggerNonUserCode]

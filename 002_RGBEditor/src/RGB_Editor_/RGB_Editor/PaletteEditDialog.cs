@@ -76,7 +76,7 @@ namespace RGB_Editor
             {
                 Color col = (Color)lstPaletteList.SelectedItem;
 
-                if (col == panNewColor.BackColor) btnPlus.Enabled = true;
+                if (col.ToArgb() == panNewColor.BackColor.ToArgb()) btnPlus.Enabled = true;
 
                 lstPaletteList.Items.RemoveAt(lstPaletteList.SelectedIndex);
                 btnMinus.Enabled = false;
