@@ -67,6 +67,13 @@ public class RGBEditorTests : IDisposable {
 	}
 
 	[Fact]
+	public void HelpFileWithItsTopicStandsBesideTheProgram() {
+		var help = File.ReadAllBytes(Path.ChangeExtension(new Uri(typeof(App).Assembly.CodeBase).LocalPath, ".chm"));
+
+		Assert.Contains("/RGB_Editor.htm", System.Text.Encoding.ASCII.GetString(help));
+	}
+
+	[Fact]
 	public void EditingAnyViewMovesAllOthers() {
 		window = Ui.Start();
 
