@@ -66,7 +66,7 @@ static class Ui {
 		foreach (var key in keys) {
 			var press = new KeyPressEventArgs(key);
 			Invoke(box, "OnKeyPress", press);
-			if (!press.Handled) box.SelectedText = key.ToString();
+			if (!press.Handled && key >= ' ') box.SelectedText = key.ToString();
 		}
 		Application.DoEvents();
 	}

@@ -250,10 +250,11 @@ namespace Toolbox
             {
                 size = g.MeasureString(_label.Text, _label.Font, _label.Width);
             }
-            if (size.Height > _label.Height)
+            if (size.Height > 13)
                 _form.Height += (int)Math.Round(size.Height) - 13;
 
             _value = Value;
+            _btnOK.Enabled = false;
             return _form.ShowDialog(owner);
         }
 

@@ -70,7 +70,7 @@ namespace Toolbox
         {
             if (m.Msg == TCM_ADJUSTRECT)
             {
-                if (!_tabButtonsVisible || !this.DesignMode)
+                if (!_tabButtonsVisible && !this.DesignMode)
                 {
                     m.Result = new IntPtr(1);
                     return;
