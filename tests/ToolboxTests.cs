@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
@@ -48,37 +49,32 @@ public class ToolboxTests : IDisposable {
 
 	[Fact]
 	public void InputBoxEnablesOkOnlyForANewValueUnlessValueChangeDecides() {
-		var states = new bool[5];
-		Ui.Answer(form => {
-			var box = Ui.Find<TextBox>(form);
-			var ok = (Button)form.AcceptButton;
-			states[0] = ok.Enabled;
-			Ui.Type(box, "   ");
-			states[1] = ok.Enabled;
-			Ui.Type(box, " Rot ");
-			states[2] = ok.Enabled;
-			Ui.Type(box, "Grün");
-			states[3] = ok.Enabled;
-			ok.PerformClick();
-		});
-		var value = "Rot";
-		Assert.Equal(DialogResult.OK, BInputBox.ShowDialog(owner, "Farbe", "Name:", ref value));
-		Assert.Equal("Grün", value);
-		Assert.Equal(new[] { false, false, false, true }, states.Take(4));
-
-		using (var input = new BInputBox()) {
-			input.ValueChange += (sender, e) => e.EnableOKButton = e.Text.StartsWith("#");
+		var enabled = new List<bool>();
+		void TypeThenOk(params string[] values) {
 			Ui.Answer(form => {
 				var ok = (Button)form.AcceptButton;
-				Ui.Type(Ui.Find<TextBox>(form), "Grün");
-				states[0] = ok.Enabled;
-				Ui.Type(Ui.Find<TextBox>(form), "#");
-				states[1] = ok.Enabled;
+				enabled.Add(ok.Enabled);
+				foreach (var typed in values) {
+					Ui.Type(Ui.Find<TextBox>(form), typed);
+					enabled.Add(ok.Enabled);
+				}
 				ok.PerformClick();
 			});
+		}
+
+		var value = "Rot";
+		TypeThenOk("   ", " Rot ", "Grün");
+		Assert.Equal(DialogResult.OK, BInputBox.ShowDialog(owner, "Farbe", "Name:", ref value));
+		Assert.Equal("Grün", value);
+		Assert.Equal(new[] { false, false, false, true }, enabled);
+
+		enabled.Clear();
+		using (var input = new BInputBox()) {
+			input.ValueChange += (sender, e) => e.EnableOKButton = e.Text.StartsWith("#");
+			TypeThenOk("Grün", "#");
 			Assert.Equal(DialogResult.OK, input.ShowDialog(owner));
 			Assert.Equal("#", input.Value);
-			Assert.Equal(new[] { false, true }, states.Take(2));
+			Assert.Equal(new[] { false, false, true }, enabled);
 		}
 	}
 
