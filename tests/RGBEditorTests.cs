@@ -124,14 +124,20 @@ public class RGBEditorTests : IDisposable {
 		});
 	}
 
+	/// <summary>Writes a small .xpal file and opens it through Palette > Öffnen.</summary>
+	string OpenPalette(string name, params string[] colors) {
+		var file = Path.Combine(folder, name);
+		File.WriteAllText(file, "<Palette xmlns=\"www.ralvalin.de\">" + string.Concat(colors.Select(c => "<Color>" + c + "</Color>")) + "</Palette>");
+		ChooseFile(file);
+		Click("menOpen");
+		return file;
+	}
+
 	[Fact]
 	public void PaletteIsOpenedFromAndSavedToXpalFiles() {
 		window = Ui.Start();
-		var file = Path.Combine(folder, "small.xpal");
-		File.WriteAllText(file, "<Palette xmlns=\"www.ralvalin.de\"><Color>#123456</Color><Color>#FF0000</Color></Palette>");
 
-		ChooseFile(file);
-		Click("menOpen");
+		var file = OpenPalette("small.xpal", "#123456", "#FF0000");
 		Assert.Equal(new[] { Color.FromArgb(0x12, 0x34, 0x56), Color.Red }, Combo.Items.Cast<Color>());
 		Assert.Equal(file, Settings.Default.PaletteFileName);
 
@@ -260,10 +266,7 @@ public class RGBEditorTests : IDisposable {
 	[Fact]
 	public void ClosingSavesSettingsAndNextStartRestoresThem() {
 		window = Ui.Start();
-		var file = Path.Combine(folder, "last.xpal");
-		File.WriteAllText(file, "<Palette xmlns=\"www.ralvalin.de\"><Color>#0000FF</Color><Color>#010203</Color></Palette>");
-		ChooseFile(file);
-		Click("menOpen");
+		OpenPalette("last.xpal", "#0000FF", "#010203");
 		SetColour(1, 2, 3);
 		Settings.Default.HexString = "$";
 		Settings.Default.RedactionFlag = (int)RedactionType.Win32;
