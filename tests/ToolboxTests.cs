@@ -168,10 +168,11 @@ public class ToolboxTests : IDisposable {
 
 	[Fact]
 	public void RadioGroupSelectsFirstItemAndFollowsBothWays() {
-		var group = new BRadioGroup { Size = new Size(120, 120), AutoResizeChilds = true };
+		var group = new BRadioGroup { Size = new Size(120, 120) };
 		owner.Controls.Add(group);
-		var checkedCount = 0;
-		group.ItemsChecked += (sender, e) => checkedCount++;
+		group.Controls.Add(new Label { Text = "Format:" });
+		var checkedIndices = new List<int>();
+		group.ItemsChecked += (sender, e) => checkedIndices.Add(group.SelectedIndex);
 		group.Items = new[] { new RadioButton { Text = "RGB" }, new RadioButton { Text = "HTML" }, new RadioButton { Text = "Win32" } };
 		Application.DoEvents();
 
@@ -186,7 +187,7 @@ public class ToolboxTests : IDisposable {
 		group.Items[1].PerformClick();
 		Assert.Equal(1, group.SelectedIndex);
 		Assert.Equal(new[] { false, true, false }, group.Items.Select(item => item.Checked));
-		Assert.True(checkedCount >= 3);
+		Assert.Equal(new[] { 0, 2, 1 }, checkedIndices);
 	}
 
 	[Fact]
@@ -245,7 +246,10 @@ public class ToolboxTests : IDisposable {
 		var upDown = new BNumericUpDown { Maximum = 255 };
 		owner.Controls.Add(upDown);
 		Ui.Type(Ui.Find<TextBox>(upDown), "42");
-
 		Assert.Equal(42, upDown.Value);
+
+		upDown.Minimum = -100;
+		Ui.Type(Ui.Find<TextBox>(upDown), "-5");
+		Assert.Equal(-5, upDown.Value);
 	}
 }

@@ -64,11 +64,12 @@ namespace Toolbox
             {
                 if (_doPaint)
                     return "";
-                return _text;
+                return base.Text;
             }
             set
             {
                 _text = value;
+                base.Text = value;
             }
         }
         #endregion Text
@@ -150,7 +151,8 @@ namespace Toolbox
                 rc.Width -= addx;
             }
 
-            e.Graphics.DrawString(_text, this.Font, new SolidBrush(this.ForeColor), rc, stringFormat);
+            using (SolidBrush brush = new SolidBrush(this.Enabled ? this.ForeColor : SystemColors.GrayText))
+                e.Graphics.DrawString(_text, this.Font, brush, rc, stringFormat);
 
             stringFormat.Dispose();
         }

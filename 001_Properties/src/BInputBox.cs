@@ -303,6 +303,17 @@ namespace Toolbox
         #region protected methods
 
         /// <summary>
+        /// Releases the dialog form with the component.
+        /// </summary>
+        /// <param name="disposing">true to release managed resources too.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                _form.Dispose();
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
         /// Raises the ValueChange event.
         /// </summary>
         /// <param name="e">A ValueChangedEventArgs that contains the event data.</param>

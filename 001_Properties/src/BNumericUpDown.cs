@@ -20,6 +20,9 @@ namespace Toolbox
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
+            decimal typed;
+            if (!this.Hexadecimal && !decimal.TryParse(this.Text, out typed))
+                return; // keep a partial entry, such as a lone minus sign, until it is a number
             this.UserEdit = true;
             this.UpdateEditText();
         }

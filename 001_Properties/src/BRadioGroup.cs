@@ -20,7 +20,7 @@ namespace Toolbox
         public delegate void ItemsCheckedEventHandler(object sender, EventArgs e);
 
         private bool _setChecked;
-        private bool _autoResizeChilds;
+        private bool _autoResizeChilds = true;
 
         /// <summary>
         /// Occurs then an other item are checked.
@@ -38,9 +38,10 @@ namespace Toolbox
             set
             {
                 _selectedIndex = value;
-                if (value != -1 && this.Controls.Count > 0)
+                RadioButton[] items = this.Items;
+                if (value != -1 && items != null && value < items.Length)
                 {
-                    RadioButton rb = this.Controls[value] as RadioButton;
+                    RadioButton rb = items[value];
                     if (rb != null)
                     {
                         _setChecked = true;
@@ -119,7 +120,7 @@ namespace Toolbox
 
         private void OnRadioButtonCheckedChanged(Object sender, EventArgs e)
         {
-            if (!_setChecked)
+            if (!_setChecked && ((RadioButton)sender).Checked)
             {
                 int i = 0;
                 foreach (Control c in this.Controls)
