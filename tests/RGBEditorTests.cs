@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -79,8 +80,12 @@ public class RGBEditorTests : IDisposable {
 
 		Get<TrackBar>("trbRed").Value = 200;
 		AssertColour(200, 127, 127);
-		Ui.Type(Ui.Find<TextBox>(Get<NumericUpDown>("nudGreen")), "30");
+		var green = Get<NumericUpDown>("nudGreen");
+		var greenValues = new List<decimal>();
+		green.ValueChanged += (sender, e) => greenValues.Add(green.Value);
+		Ui.Type(Ui.Find<TextBox>(green), "\b30");
 		AssertColour(200, 30, 127);
+		Assert.Equal(new[] { 3m, 30m }, greenValues);
 		Ui.Type(Get<TextBox>("txtHexEditBlue"), "4A");
 		AssertColour(200, 30, 74);
 		Ui.Type(Get<TextBox>("txtRgbEditRed"), "9");

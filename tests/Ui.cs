@@ -59,14 +59,14 @@ static class Ui {
 		Find<Button>(form, b => b.Text.Replace("&", "") == text).PerformClick();
 	}
 
-	/// <summary>Types the keys over the box's whole text; the box's own key handling may refuse some.</summary>
+	/// <summary>Types the keys over the box's whole text, a backspace deleting the selection; the box's own key handling may refuse some.</summary>
 	public static void Type(TextBox box, string keys) {
 		box.Focus();
 		box.SelectAll();
 		foreach (var key in keys) {
 			var press = new KeyPressEventArgs(key);
 			Invoke(box, "OnKeyPress", press);
-			if (!press.Handled && key >= ' ') box.SelectedText = key.ToString();
+			if (!press.Handled && (key >= ' ' || key == '\b')) box.SelectedText = key == '\b' ? "" : key.ToString();
 		}
 		Application.DoEvents();
 	}

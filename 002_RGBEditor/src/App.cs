@@ -19,7 +19,8 @@ namespace RGB_Editor {
 
 		public static void OwnerDrawItem(Control control, Color color, Rectangle rect, Graphics graphics) {
 			Rectangle box = new Rectangle(rect.Left + 2, rect.Top + 2, 20, rect.Height - 4);
-			graphics.FillRectangle(new SolidBrush(color), box);
+			using (SolidBrush brush = new SolidBrush(color))
+				graphics.FillRectangle(brush, box);
 			graphics.DrawRectangle(Pens.Black, box);
 			List<string> strings = new List<string> { "R: ", string.Format("{0:000}", color.R), " G: ", string.Format("{0:000}", color.G), " B: ", string.Format("{0:000}", color.B) };
 			if (color.IsKnownColor)
@@ -29,7 +30,8 @@ namespace RGB_Editor {
 			Color[] fcolors = { control.ForeColor, Color.Red, control.ForeColor, Color.Green, control.ForeColor, Color.Blue, control.ForeColor, Color.Red, Color.Green, Color.Blue };
 			int left = rect.Left + 24;
 			for (int index = 0; index < strings.Count; index++) {
-				graphics.DrawString(strings[index], control.Font, new SolidBrush(fcolors[index]), left, rect.Top + (rect.Height - control.Font.Height) / 2);
+				using (SolidBrush brush = new SolidBrush(fcolors[index]))
+					graphics.DrawString(strings[index], control.Font, brush, left, rect.Top + (rect.Height - control.Font.Height) / 2);
 				left += graphics.MeasureString(strings[index], control.Font).ToSize().Width - 1;
 			}
 		}

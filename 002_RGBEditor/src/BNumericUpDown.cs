@@ -18,11 +18,13 @@ namespace RGB_Editor {
 		protected override void OnTextChanged(EventArgs e) {
 			if (this.Value > (int)this.Maximum) this.Value = (int)this.Maximum;
 			base.OnTextChanged (e);
+			decimal typed;
+			if (!decimal.TryParse(this.Text, out typed)) return; // keep a partial entry, such as an empty box, until it is a number
 			this.UserEdit = true;
 			this.UpdateEditText();
 		}
 		protected override void OnValueChanged(EventArgs e) {
-			base.OnTextChanged (e);
+			base.OnValueChanged (e);
 			 _bindingUpdate = true;
 			this.DataBindings["IntValue"]?.WriteValue();
 			_bindingUpdate = false;

@@ -126,6 +126,7 @@ namespace RGB_Editor {
       if (form.ShowDialog(this) == DialogResult.OK &&
           lblHexPre.Text != Properties.Settings.Default.HexString) 
         lblHexPre.Text = Properties.Settings.Default.HexString;
+      form.Dispose();
     }
 
     private void menAllwaysOnTop_Click(object sender, EventArgs e) {
@@ -214,6 +215,7 @@ namespace RGB_Editor {
         foreach (Color color in App.Palette)
           tscPalette.Items.Add(color);
       }
+      form.Dispose();
     }
 
     private void menHelpIndex_Click(object sender, EventArgs e) {

@@ -19,6 +19,7 @@ namespace RGB_Editor
 
         #region Private Fields
         private string _palette;
+        private string _colorCountFormat;
         #endregion Private Fields
 
         #region Private Methods
@@ -30,6 +31,7 @@ namespace RGB_Editor
                 pf.AppendFormat("#{0:X2}{1:X2}{2:X2}", col.R, col.G, col.B);
 
             btnOK.Enabled = _palette != pf.ToString();
+            lblColorCount.Text = string.Format(_colorCountFormat, lstPaletteList.Items.Count);
         }
         #endregion Private Methods
 
@@ -39,6 +41,7 @@ namespace RGB_Editor
 
             StringBuilder pf = new StringBuilder();
 
+            _colorCountFormat = lblColorCount.Text;
             lblColorCount.Text = string.Format(lblColorCount.Text, App.Palette.Count);
 
             foreach (Color col in App.Palette)
