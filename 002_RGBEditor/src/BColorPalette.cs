@@ -98,7 +98,7 @@ namespace RGB_Editor {
 
 				Properties.Settings.Default.PaletteFileName = fileName;
 
-				BPalette cp = new BPalette();
+				BPalette cp;
 				using (TextReader reader = new StreamReader(fileName)) {
 					XmlSerializer serializer = new XmlSerializer(typeof(BPalette));
 					cp = (BPalette)serializer.Deserialize(reader);
@@ -107,7 +107,7 @@ namespace RGB_Editor {
 				_palette.Clear();
 
 				List<Color> knownColors = new List<Color>();
-				foreach (KnownColor kc in (KnownColor[])Enum.GetValues(typeof(KnownColor))) {
+				foreach (KnownColor kc in Enum.GetValues(typeof(KnownColor))) {
 					if (kc != KnownColor.Transparent) {
 						Color kw = Color.FromKnownColor(kc);
 						if (!kw.IsSystemColor) {

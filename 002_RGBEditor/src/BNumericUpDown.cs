@@ -16,7 +16,7 @@ namespace RGB_Editor {
 		}
 
 		protected override void OnTextChanged(EventArgs e) {
-			if (this.Value > (int)this.Maximum) this.Value = (int)this.Maximum;
+			if (this.Value > this.Maximum) this.Value = this.Maximum;
 			base.OnTextChanged (e);
 			decimal typed;
 			if (!decimal.TryParse(this.Text, out typed)) return; // keep a partial entry, such as an empty box, until it is a number
@@ -25,7 +25,7 @@ namespace RGB_Editor {
 		}
 		protected override void OnValueChanged(EventArgs e) {
 			base.OnValueChanged (e);
-			 _bindingUpdate = true;
+			_bindingUpdate = true;
 			this.DataBindings["IntValue"]?.WriteValue();
 			_bindingUpdate = false;
 		}

@@ -10,7 +10,7 @@ namespace RGB_Editor {
 		[Localizable(true)]
 		public PanelType Type {
 			get { return _type; }
-			set { _type = value; ; }
+			set { _type = value; }
 		}
 
 		private int _redValue;
@@ -43,14 +43,9 @@ namespace RGB_Editor {
 					this.BackColor = color;
 					break;
 
-				case PanelType.Nearest: {
-						Graphics gfx = this.CreateGraphics();
-						try {
-							this.BackColor = gfx.GetNearestColor(color);
-						} finally {
-							if (gfx != null) ((IDisposable)gfx).Dispose();
-						}
-					}
+				case PanelType.Nearest:
+					using (Graphics gfx = this.CreateGraphics())
+						this.BackColor = gfx.GetNearestColor(color);
 					break;
 
 				case PanelType.SysPalette:

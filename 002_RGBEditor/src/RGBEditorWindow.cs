@@ -71,8 +71,7 @@ namespace RGB_Editor {
 
       if (App.Palette.Count == 0) {
         var palette = new List<Color>();
-        var colors = (KnownColor[])Enum.GetValues(typeof(KnownColor));
-        foreach (KnownColor c in colors) {
+        foreach (KnownColor c in Enum.GetValues(typeof(KnownColor))) {
           if (c != KnownColor.Transparent) {
             var color = Color.FromKnownColor(c);
             if (!color.IsSystemColor) palette.Add(color);
@@ -130,8 +129,7 @@ namespace RGB_Editor {
     }
 
     private void menAllwaysOnTop_Click(object sender, EventArgs e) {
-      var bV = !this.TopMost;
-      this.TopMost = menAllwaysOnTop.Checked = tsbAllwaysOnTop.Checked = bV;
+      this.TopMost = menAllwaysOnTop.Checked = tsbAllwaysOnTop.Checked = !this.TopMost;
     }
 
     private void menExit_Click(object sender, EventArgs e) {
@@ -224,7 +222,7 @@ namespace RGB_Editor {
 
     private void tscPalette_DrawItem(object sender, DrawItemEventArgs e) {
       e.DrawBackground();
-      var color = Color.Empty;
+      Color color;
       if (e.Index == -1)
         color = Color.FromArgb(Properties.Settings.Default.ColorRed,
                                Properties.Settings.Default.ColorGreen,
