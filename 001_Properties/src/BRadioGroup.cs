@@ -127,7 +127,7 @@ namespace Toolbox
                 {
                     if (c is RadioButton)
                     {
-                        if (c == (Control)sender)
+                        if (c == sender)
                             SelectedIndex = i;
                         i++;
                     }

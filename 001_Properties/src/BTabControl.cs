@@ -16,7 +16,7 @@ namespace Toolbox
 
         #region events
 
-        #region ButtonsVisible
+        #region TabButtonsVisible
         /// <summary>
         /// Occurs when the tab buttons visibility is changed.
         /// </summary>
