@@ -50,7 +50,6 @@ namespace Toolbox
 
         #region Text
 
-        private string _text;
         private bool _doPaint;
 
         /// <summary>
@@ -68,7 +67,6 @@ namespace Toolbox
             }
             set
             {
-                _text = value;
                 base.Text = value;
             }
         }
@@ -152,7 +150,7 @@ namespace Toolbox
             }
 
             using (SolidBrush brush = new SolidBrush(this.Enabled ? this.ForeColor : SystemColors.GrayText))
-                e.Graphics.DrawString(_text, this.Font, brush, rc, stringFormat);
+                e.Graphics.DrawString(base.Text, this.Font, brush, rc, stringFormat);
 
             stringFormat.Dispose();
         }
