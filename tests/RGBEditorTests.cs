@@ -123,6 +123,7 @@ public class RGBEditorTests : IDisposable {
 	}
 
 	void ChooseFile(string path) {
+		Get<FileDialog>("ofdPalette").InitialDirectory = Get<FileDialog>("sfdPalette").InitialDirectory = folder;
 		Ui.Answer(form => {
 			Ui.Find<ComboBox>(form, box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
 			((Button)form.AcceptButton).PerformClick();
